@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+
+namespace ArchiveUtility
+{
+    internal class SevenZipHelper
+    {
+        static SevenZipHelper()
+        {
+                        CCgToB8Kmt9gtR0c4w.l695LcGtPCmrklQHWg.I0ghUJYW4n();
+                        gynEtLM0CE8DL0GcGu.z8NGLM24juXmCCPG3P.smpJC1ozr3Kh5();
+            if (IntPtr.Size == 8)
+            {
+                SevenZip.SevenZipBase.SetLibraryPath(
+                    CCgToB8Kmt9gtR0c4w.l695LcGtPCmrklQHWg.B6dhbXVSKq(1930));
+                SevenZip.SevenZipBase.SetLibraryPath(
+                    CCgToB8Kmt9gtR0c4w.l695LcGtPCmrklQHWg.B6dhbXVSKq(1930));
+            }
+            else
+            {
+                SevenZip.SevenZipBase.SetLibraryPath(
+                    CCgToB8Kmt9gtR0c4w.l695LcGtPCmrklQHWg.B6dhbXVSKq(1950));
+                SevenZip.SevenZipBase.SetLibraryPath(
+                    CCgToB8Kmt9gtR0c4w.l695LcGtPCmrklQHWg.B6dhbXVSKq(1950));
+            }
+        }
+
+        private static bool GetArchiveFileList(string archivePath, ref List<string> fileNames)
+        {
+            return true;
+        }
+
+        public static bool CompressFile(string sourcePath, string targetPath)
+        {
+            return true;
+        }
+
+        public static bool ExtractArchive(string archivePath, string targetPath)
+        {
+            return true;
+        }
+
+        public static bool ExtractArchiveFile(string archivePath, string fileName, string targetPath)
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using Newtonsoft.Json;
+
+namespace SocialNetworkService
+{
+    [JsonObject(MemberSerialization.OptIn)]
+    public class UserDictMacUpload : UserDictUploadBase
+    {
+    }
+}
