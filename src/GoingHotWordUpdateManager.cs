@@ -2,6 +2,10 @@ using Newtonsoft.Json;
 
 namespace CSharpShareCode
 {
+	public delegate global::System.Drawing.Size DefaultSizeDelegate();
+
+	public delegate global::System.Drawing.Point DefaultPointDelegate();
+
 	public interface IStorage
 	{
 		void SaveSize(string key, int width, int height);

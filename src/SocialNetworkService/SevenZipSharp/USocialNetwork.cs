@@ -20,6 +20,11 @@ namespace SocialNetworkService
         public List<MacInfomation> MacInfo { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
     }
 
+    [JsonObject(MemberSerialization.OptIn)]
+    public class MacInfomation
+    {
+    }
+
      [JsonObject(MemberSerialization.OptIn)]
     public class AdditionalInformation
     {
