@@ -29,7 +29,7 @@ namespace FenviVex.Database.Model
 
         public bool Equals(T other)
         {
-            return true;
+            return existInUserDict(other);
         }
     }
 }
