@@ -27,21 +27,67 @@ namespace ArchiveUtility
 
         private static bool GetArchiveFileList(string archivePath, ref List<string> fileNames)
         {
+            try
+            {
+                using (var extractor = new SevenZip.SevenZipExtractor(archivePath))
+                {
+                    fileNames.AddRange(extractor.ArchiveFileNames);
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
             return true;
         }
 
         public static bool CompressFile(string sourcePath, string targetPath)
         {
+            try
+            {
+                new SevenZip.SevenZipCompressor().CompressFiles(targetPath, sourcePath);
+            }
+            catch (Exception)
+            {
+                return false;
+            }
             return true;
         }
 
         public static bool ExtractArchive(string archivePath, string targetPath)
         {
+            try
+            {
+                using (var extractor = new SevenZip.SevenZipExtractor(archivePath))
+                {
+                    extractor.ExtractArchive(targetPath);
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
             return true;
         }
 
         public static bool ExtractArchiveFile(string archivePath, string fileName, string targetPath)
         {
+            var fileNames = new List<string>();
+            if (!GetArchiveFileList(archivePath, ref fileNames) || !fileNames.Contains(fileName))
+            {
+                return false;
+            }
+            try
+            {
+                using (var extractor = new SevenZip.SevenZipExtractor(archivePath))
+                {
+                    extractor.ExtractFiles(targetPath, fileName);
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
             return true;
         }
     }
