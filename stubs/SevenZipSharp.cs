@@ -75,7 +75,7 @@ namespace SevenZip
 
         public void ExtractArchive(string directory)
         {
-            Run("x", "-o" + directory, "-y", archiveFullName);
+            ExtractFiles(directory);
         }
 
         public void ExtractFiles(string directory, params string[] fileNames)
