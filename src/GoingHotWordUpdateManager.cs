@@ -83,7 +83,7 @@ namespace GOING
 
 	public enum WndInsertAfter : uint
 	{
-		HWND_TOPMOST = 65535U,
+		HWND_TOPMOST = 4294967295U,
 		HWND_TOP = 0U
 	}
 }
