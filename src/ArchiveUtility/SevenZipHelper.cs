@@ -7,8 +7,8 @@ namespace ArchiveUtility
     {
         static SevenZipHelper()
         {
-                        CCgToB8Kmt9gtR0c4w.l695LcGtPCmrklQHWg.I0ghUJYW4n();
-                        gynEtLM0CE8DL0GcGu.z8NGLM24juXmCCPG3P.smpJC1ozr3Kh5();
+            CCgToB8Kmt9gtR0c4w.l695LcGtPCmrklQHWg.I0ghUJYW4n();
+            gynEtLM0CE8DL0GcGu.z8NGLM24juXmCCPG3P.smpJC1ozr3Kh5();
             if (IntPtr.Size == 8)
             {
                 SevenZip.SevenZipBase.SetLibraryPath(

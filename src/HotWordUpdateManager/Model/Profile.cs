@@ -19,7 +19,7 @@ namespace FenviVex.Database.Model
             SystemDeleted,
             CustomAddByUI,
             CustomDeletedByUI,
-                        HotWord
+            HotWord
         };
 
         protected string m_keystrokes;
@@ -65,9 +65,8 @@ namespace FenviVex.Database.Model
 
         protected override bool existInUserDict(Profile other)
         {
-            bool result = m_keystrokes.Equals(other.m_keystrokes) &&
-                          m_pattern.Equals(other.m_pattern);
-            return result;
+            return m_keystrokes.Equals(other.m_keystrokes) &&
+                   m_pattern.Equals(other.m_pattern);
         }
 
         public override int GetHashCode()
