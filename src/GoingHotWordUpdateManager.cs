@@ -10,7 +10,7 @@ namespace CSharpShareCode
 	{
 		void SaveSize(string key, int width, int height);
 
-		global::System.Drawing.Size LoadSize(string key, DefaultSizeDelegate defaultPoint);
+		global::System.Drawing.Size LoadSize(string key, DefaultSizeDelegate defaultSize);
 
 		void SavePoint(string key, int x, int y);
 
@@ -20,7 +20,7 @@ namespace CSharpShareCode
 
 		int LoadInteger(string key, int defaultInt);
 
-		string LoadString(string key, string defaultInt);
+		string LoadString(string key, string defaultString);
 
 		void SaveString(string key, string value);
 	}
